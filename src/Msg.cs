@@ -6,6 +6,47 @@ using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace Welretix.Component.API.ShuttleCarController.Models {
+
+/// <summary>Holder for reflection information generated from Msg.proto</summary>
+public static partial class MsgReflection {
+
+  #region Descriptor
+  /// <summary>File descriptor for Msg.proto</summary>
+  public static pbr::FileDescriptor Descriptor {
+    get { return descriptor; }
+  }
+  private static pbr::FileDescriptor descriptor;
+
+  static MsgReflection() {
+    byte[] descriptorData = global::System.Convert.FromBase64String(
+        string.Concat(
+          "CglNc2cucHJvdG8iKgoVUzcyX0Jsb2NrQXJlYVJlc3BvbnNlEhEKCVJlcGx5",
+          "Q29kZRgBIAEoBSIeChxQNzNfUXVlcnlBbGxCbG9ja0FyZWFSZXF1ZXN0IjIK",
+          "HVM3NF9RdWVyeUFsbEJsb2NrQXJlYVJlc3BvbnNlEhEKCVJlcGx5Q29kZRgB",
+          "IAEoBSKCAQobUDc1X1NlcGFyYXRlQXJlYUNvdW50UmVwb3J0Eg8KB0xheWVy",
+          "Tm8YASABKAUSEQoJTGlmdGVyU2VxGAIgASgFEhAKCFhBeGlzTUlOGAMgASgF",
+          "EhAKCFhBeGlzTUFYGAQgASgFEhsKE0xpZnRlclNlcnZpY2VTdGF0dXMYBSAB",
+          "KAUiMgodUzc2X1NlcGFyYXRlQXJlYUNvdW50UmVzcG9uc2USEQoJUmVwbHlD",
+          "b2RlGAEgASgFIlUKG1A3N19VcGRhdGVTaGVsZlN0YXRlUmVxdWVzdBIPCgdT",
+          "aGVsZklEGAEgASgJEhIKCkhhc0NhcnJpZXIYAiABKAUSEQoJQ2FycmllcklE",
+          "GAMgASgFIjEKHFM3OF9VcGRhdGVTaGVsZlN0YXRlUmVzcG9uc2USEQoJUmVw",
+          "bHlDb2RlGAEgASgFQjWqAjJXZWxyZXRpeC5Db21wb25lbnQuQVBJLlNodXR0",
+          "bGVDYXJDb250cm9sbGVyLk1vZGVsc2IGcHJvdG8z"));
+    descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
+        new pbr::FileDescriptor[] { },
+        new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
+          new pbr::GeneratedClrTypeInfo(typeof(global::Welretix.Component.API.ShuttleCarController.Models.S72_BlockAreaResponse), global::Welretix.Component.API.ShuttleCarController.Models.S72_BlockAreaResponse.Parser, new[]{ "ReplyCode" }, null, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(global::Welretix.Component.API.ShuttleCarController.Models.P73_QueryAllBlockAreaRequest), global::Welretix.Component.API.ShuttleCarController.Models.P73_QueryAllBlockAreaRequest.Parser, null, null, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(global::Welretix.Component.API.ShuttleCarController.Models.S74_QueryAllBlockAreaResponse), global::Welretix.Component.API.ShuttleCarController.Models.S74_QueryAllBlockAreaResponse.Parser, new[]{ "ReplyCode" }, null, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(global::Welretix.Component.API.ShuttleCarController.Models.P75_SeparateAreaCountReport), global::Welretix.Component.API.ShuttleCarController.Models.P75_SeparateAreaCountReport.Parser, new[]{ "LayerNo", "LifterSeq", "XAxisMIN", "XAxisMAX", "LifterServiceStatus" }, null, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(global::Welretix.Component.API.ShuttleCarController.Models.S76_SeparateAreaCountResponse), global::Welretix.Component.API.ShuttleCarController.Models.S76_SeparateAreaCountResponse.Parser, new[]{ "ReplyCode" }, null, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(global::Welretix.Component.API.ShuttleCarController.Models.P77_UpdateShelfStateRequest), global::Welretix.Component.API.ShuttleCarController.Models.P77_UpdateShelfStateRequest.Parser, new[]{ "ShelfID", "HasCarrier", "CarrierID" }, null, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(global::Welretix.Component.API.ShuttleCarController.Models.S78_UpdateShelfStateResponse), global::Welretix.Component.API.ShuttleCarController.Models.S78_UpdateShelfStateResponse.Parser, new[]{ "ReplyCode" }, null, null, null, null)
+        }));
+  }
+  #endregion
+
+}
 #region Messages
 [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
 public sealed partial class S72_BlockAreaResponse : pb::IMessage<S72_BlockAreaResponse>, pb::IBufferMessage
@@ -35,6 +76,23 @@ public sealed partial class S72_BlockAreaResponse : pb::IMessage<S72_BlockAreaRe
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", "5.27.1")]
   pbr::MessageDescriptor pb::IMessage.Descriptor {
     get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "RedundantNameQualifier")]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", "5.27.1")]
+  public S72_BlockAreaResponse() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "RedundantNameQualifier")]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", "5.27.1")]
+  public S72_BlockAreaResponse(S72_BlockAreaResponse other) : this() {
+    replyCode_ = other.replyCode_;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -230,6 +288,22 @@ public sealed partial class P73_QueryAllBlockAreaRequest : pb::IMessage<P73_Quer
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "RedundantNameQualifier")]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", "5.27.1")]
+  public P73_QueryAllBlockAreaRequest() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "RedundantNameQualifier")]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", "5.27.1")]
+  public P73_QueryAllBlockAreaRequest(P73_QueryAllBlockAreaRequest other) : this() {
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "RedundantNameQualifier")]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", "5.27.1")]
   public P73_QueryAllBlockAreaRequest Clone() {
     // The copy carries over only retained unknown data.
     return new P73_QueryAllBlockAreaRequest(this);
@@ -375,6 +449,23 @@ public sealed partial class S74_QueryAllBlockAreaResponse : pb::IMessage<S74_Que
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", "5.27.1")]
   pbr::MessageDescriptor pb::IMessage.Descriptor {
     get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "RedundantNameQualifier")]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", "5.27.1")]
+  public S74_QueryAllBlockAreaResponse() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "RedundantNameQualifier")]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", "5.27.1")]
+  public S74_QueryAllBlockAreaResponse(S74_QueryAllBlockAreaResponse other) : this() {
+    replyCode_ = other.replyCode_;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -553,6 +644,27 @@ public sealed partial class P75_SeparateAreaCountReport : pb::IMessage<P75_Separ
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", "5.27.1")]
   pbr::MessageDescriptor pb::IMessage.Descriptor {
     get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "RedundantNameQualifier")]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", "5.27.1")]
+  public P75_SeparateAreaCountReport() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "RedundantNameQualifier")]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", "5.27.1")]
+  public P75_SeparateAreaCountReport(P75_SeparateAreaCountReport other) : this() {
+    layerNo_ = other.layerNo_;
+    lifterSeq_ = other.lifterSeq_;
+    xAxisMIN_ = other.xAxisMIN_;
+    xAxisMAX_ = other.xAxisMAX_;
+    lifterServiceStatus_ = other.lifterServiceStatus_;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -879,6 +991,23 @@ public sealed partial class S76_SeparateAreaCountResponse : pb::IMessage<S76_Sep
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "RedundantNameQualifier")]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", "5.27.1")]
+  public S76_SeparateAreaCountResponse() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "RedundantNameQualifier")]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", "5.27.1")]
+  public S76_SeparateAreaCountResponse(S76_SeparateAreaCountResponse other) : this() {
+    replyCode_ = other.replyCode_;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "RedundantNameQualifier")]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", "5.27.1")]
   public S76_SeparateAreaCountResponse Clone() {
     // The copy is independent.
     return new S76_SeparateAreaCountResponse(this);
@@ -1056,6 +1185,25 @@ public sealed partial class P77_UpdateShelfStateRequest : pb::IMessage<P77_Updat
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", "5.27.1")]
   pbr::MessageDescriptor pb::IMessage.Descriptor {
     get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "RedundantNameQualifier")]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", "5.27.1")]
+  public P77_UpdateShelfStateRequest() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "RedundantNameQualifier")]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", "5.27.1")]
+  public P77_UpdateShelfStateRequest(P77_UpdateShelfStateRequest other) : this() {
+    shelfID_ = other.shelfID_;
+    hasCarrier_ = other.hasCarrier_;
+    carrierID_ = other.carrierID_;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -1347,6 +1495,23 @@ public sealed partial class S78_UpdateShelfStateResponse : pb::IMessage<S78_Upda
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", "5.27.1")]
   pbr::MessageDescriptor pb::IMessage.Descriptor {
     get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "RedundantNameQualifier")]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", "5.27.1")]
+  public S78_UpdateShelfStateResponse() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "RedundantNameQualifier")]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", "5.27.1")]
+  public S78_UpdateShelfStateResponse(S78_UpdateShelfStateResponse other) : this() {
+    replyCode_ = other.replyCode_;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
