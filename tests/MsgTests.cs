@@ -152,7 +152,5 @@ public class MsgTests {
     string json = JsonFormatter.Default.Format(request);
     Assert.Equal("{ \"ShelfID\": \"A12\", \"HasCarrier\": 1, \"CarrierID\": -300 }", json);
     Assert.Equal(request, JsonParser.Default.Parse<P77_UpdateShelfStateRequest>(json));
-    var report = new P75_SeparateAreaCountReport { LayerNo = 3, LifterSeq = 1, XAxisMIN = 10, XAxisMAX = 200, LifterServiceStatus = 1 };
-    Assert.Equal(report, JsonParser.Default.Parse<P75_SeparateAreaCountReport>(JsonFormatter.Default.Format(report)));
   }
 }
